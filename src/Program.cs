@@ -15,8 +15,6 @@ namespace quaveTor
         [STAThread]
         static void Main()
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new SettingsDialog());
         }
     }
