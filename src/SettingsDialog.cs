@@ -64,11 +64,10 @@ namespace quaveTor.Forms
             RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
             if (autoStartCheckBox.CheckState == CheckState.Checked)
             {
-                string productName = Application.ProductName;
                 // The Run entry points at the application's shortcut under the Start menu Programs
                 // folder.
                 string exePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Programs), Application.CompanyName, Application.ProductName + ".appref-ms");
-                key.SetValue(productName, exePath);
+                key.SetValue(Application.ProductName, exePath);
             }
             else
             {
