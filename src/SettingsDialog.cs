@@ -27,12 +27,12 @@ namespace quaveTor.Forms
         {
             if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
-                string filePath = folderBrowserDialog.SelectedPath;
-                if (filePath != string.Empty)
+                string folderPath = folderBrowserDialog.SelectedPath;
+                if (folderPath != string.Empty)
                 {
                     // The textbox is read-only and bound to localPath, so this assignment is the
                     // only way the user changes the saved folder.
-                    localPathTextbox.Text = filePath;
+                    localPathTextbox.Text = folderPath;
                 }
             }
         }
@@ -66,8 +66,8 @@ namespace quaveTor.Forms
             {
                 // The Run entry points at the application's shortcut under the Start menu Programs
                 // folder.
-                string exePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Programs), Application.CompanyName, Application.ProductName + ".appref-ms");
-                key.SetValue(Application.ProductName, exePath);
+                string shortcutPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Programs), Application.CompanyName, Application.ProductName + ".appref-ms");
+                key.SetValue(Application.ProductName, shortcutPath);
             }
             else
             {
